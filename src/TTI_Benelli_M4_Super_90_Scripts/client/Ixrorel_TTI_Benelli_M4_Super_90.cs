@@ -32,7 +32,7 @@ namespace Ixrorel.TTI_Benelli_M4_Super_90
 
         private void LoadAssets()
         {
-			Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Ixrorel.TTI_Benelli_M4_Super_90");
+			new Harmony("Ixrorel.TTI_Benelli_M4_Super_90").PatchAll(Assembly.GetExecutingAssembly());
 			
 			OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Ixrorel.TTI_Benelli_M4_Super_90",
 			"",
